@@ -1,0 +1,7 @@
+namespace TPC_Controller
+{
+	public abstract class TPCAbstractAction
+	{
+		public abstract void StartAction();
+	}
+}

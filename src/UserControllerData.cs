@@ -1,0 +1,6 @@
+namespace TPC_Controller
+{
+	public class UserControllerData
+	{
+	}
+}
